@@ -611,6 +611,34 @@ namespace XtremeSuiteControls
         public virtual extern void AboutBox();
     }
 
+    /// <summary>
+    /// Dispatch interface of UpDownClass, with the same members and DispIds. UpDown is its
+    /// coclass interface, and UpDown declares no events.
+    /// </summary>
+    [DefaultMember("Value")]
+    [Guid("C0DE1850-5123-4E03-8A4A-ACBC3FE305F8")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [ComImport]
+    public interface _DUpDown
+    {
+        [DispId(-552)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void AboutBox();
+    }
+
+    [ComImport]
+    [Guid("C0DE1850-5123-4E03-8A4A-ACBC3FE305F8")]
+    [CoClass(typeof(UpDownClass))]
+    public interface UpDown : _DUpDown, _DUpDownEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _DUpDownEvents_Event
+    {
+    }
+
     #endregion
 
     #region WebBrowser
@@ -690,6 +718,72 @@ namespace XtremeSuiteControls
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+    }
+
+    /// <summary>
+    /// Same pattern as _DUpDown: the class members with their DispIds.
+    /// </summary>
+    [Guid("C0DE1850-B1D0-4865-B25A-9762739C1D05")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [ComImport]
+    public interface _DWebBrowser
+    {
+        [DispId(15)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Navigate([MarshalAs(UnmanagedType.BStr)] [In] string URL, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] object Flags, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] object TargetFrameName, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] object PostData, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] object Headers);
+
+        [DispId(16)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void ExecWB(int CmdID, int CmdExecOpt, [MarshalAs(UnmanagedType.Struct)] [Optional] [In] object pvaIn, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] object pvaOut);
+
+        [DispId(17)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GoBack();
+
+        [DispId(18)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GoForward();
+
+        [DispId(19)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GoHome();
+
+        [DispId(20)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GoSearch();
+
+        [DispId(21)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Refresh2([In] [MarshalAs(UnmanagedType.Struct)] [Optional] object Level);
+
+        [DispId(22)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Stop();
+
+        [DispId(23)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Refresh();
+
+        [DispId(24)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void SetObjectForScripting([MarshalAs(UnmanagedType.IDispatch)] object External);
+
+        [DispId(-552)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void AboutBox();
+    }
+
+    [ComImport]
+    [Guid("C0DE1850-B1D0-4865-B25A-9762739C1D05")]
+    [CoClass(typeof(WebBrowserClass))]
+    public interface WebBrowser : _DWebBrowser, _DWebBrowserEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _DWebBrowserEvents_Event
+    {
     }
 
     #endregion

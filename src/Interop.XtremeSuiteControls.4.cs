@@ -126,6 +126,19 @@ namespace XtremeSuiteControls
     public delegate void _DDateTimePickerEvents_DropDownEventHandler();
     [ComVisible(false)]
     public delegate void _DDateTimePickerEvents_ReCreatedEventHandler();
+
+	/// <summary>
+	/// The events DateTimePickerClass exposes to managed handlers, one per delegate.
+	/// </summary>
+	[ComVisible(false)]
+	public interface _DDateTimePickerEvents_Event
+	{
+		event _DDateTimePickerEvents_ChangeEventHandler Change;
+		event _DDateTimePickerEvents_CloseUpEventHandler CloseUp;
+		event _DDateTimePickerEvents_DblClickEventHandler DblClick;
+		event _DDateTimePickerEvents_DropDownEventHandler DropDown;
+		event _DDateTimePickerEvents_ReCreatedEventHandler ReCreated;
+	}
 	#endregion
 
 	#region _DFlatEdit Interface
@@ -294,6 +307,27 @@ namespace XtremeSuiteControls
     public delegate void _DFlatEditEvents_OLESetDataEventHandler([MarshalAs(UnmanagedType.Interface)] DataObject Data, ref short DataFormat);
     [ComVisible(false)]
     public delegate void _DFlatEditEvents_ReCreatedEventHandler();
+
+	[ComVisible(false)]
+	public interface _DFlatEditEvents_Event
+	{
+		event _DFlatEditEvents_ChangeEventHandler Change;
+		event _DFlatEditEvents_ClickEventHandler Click;
+		event _DFlatEditEvents_DblClickEventHandler DblClick;
+		event _DFlatEditEvents_MouseDownEventHandler MouseDown;
+		event _DFlatEditEvents_MouseMoveEventHandler MouseMove;
+		event _DFlatEditEvents_MouseUpEventHandler MouseUp;
+		event _DFlatEditEvents_KeyDownEventHandler KeyDown;
+		event _DFlatEditEvents_KeyPressEventHandler KeyPress;
+		event _DFlatEditEvents_KeyUpEventHandler KeyUp;
+		event _DFlatEditEvents_OLEDragOverEventHandler OLEDragOver;
+		event _DFlatEditEvents_OLEDragDropEventHandler OLEDragDrop;
+		event _DFlatEditEvents_OLEStartDragEventHandler OLEStartDrag;
+		event _DFlatEditEvents_OLECompleteDragEventHandler OLECompleteDrag;
+		event _DFlatEditEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+		event _DFlatEditEvents_OLESetDataEventHandler OLESetData;
+		event _DFlatEditEvents_ReCreatedEventHandler ReCreated;
+	}
 	#endregion
 
 	#region _DFormExtender Interface
@@ -349,6 +383,12 @@ namespace XtremeSuiteControls
 
     [ComVisible(false)]
     public delegate void _DFormExtenderEvents_ReCreatedEventHandler();
+
+	[ComVisible(false)]
+	public interface _DFormExtenderEvents_Event
+	{
+		event _DFormExtenderEvents_ReCreatedEventHandler ReCreated;
+	}
 	#endregion
 
 	#region _DGroupBox Interface
@@ -420,6 +460,18 @@ namespace XtremeSuiteControls
     public delegate void _DGroupBoxEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
     [ComVisible(false)]
     public delegate void _DGroupBoxEvents_ReCreatedEventHandler();
+
+	[ComVisible(false)]
+	public interface _DGroupBoxEvents_Event
+	{
+		event _DGroupBoxEvents_MouseDownEventHandler MouseDown;
+		event _DGroupBoxEvents_MouseMoveEventHandler MouseMove;
+		event _DGroupBoxEvents_MouseUpEventHandler MouseUp;
+		event _DGroupBoxEvents_KeyDownEventHandler KeyDown;
+		event _DGroupBoxEvents_KeyPressEventHandler KeyPress;
+		event _DGroupBoxEvents_KeyUpEventHandler KeyUp;
+		event _DGroupBoxEvents_ReCreatedEventHandler ReCreated;
+	}
 	#endregion
 
 	#region _DHexEdit Interface
@@ -469,6 +521,12 @@ namespace XtremeSuiteControls
 
     [ComVisible(false)]
     public delegate void _DHexEditEvents_ReCreatedEventHandler();
+
+	[ComVisible(false)]
+	public interface _DHexEditEvents_Event
+	{
+		event _DHexEditEvents_ReCreatedEventHandler ReCreated;
+	}
 	#endregion
 
 	#region _DLabel Interface

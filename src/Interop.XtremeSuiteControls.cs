@@ -69,6 +69,71 @@ namespace XtremeSuiteControls
 		public virtual extern short SetItemHeight(short Height);
 	}
 
+	/// <summary>
+	/// The dispatch interface of TreeViewClass; each member keeps the DispId of the class member.
+	/// </summary>
+	[Guid("C0DE1850-6324-49D8-BA16-E915D518BB34")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface _DTreeView
+	{
+		[DispId(20)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void StartLabelEdit();
+
+		[DispId(21)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int GetVisibleCount();
+
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(22)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		TreeViewNode HitTest(float x, float y);
+
+		[DispId(62)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void OLEDrag();
+
+		[DispId(31)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void SetIconSize(int cx, int cy);
+
+		[DispId(-552)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void AboutBox();
+
+		[DispId(72)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void EnableExplorerStyle([In] bool Enable, [In] bool AutoHideExpandButtons);
+
+		[DispId(112)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		short GetItemHeight();
+
+		[DispId(113)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		short SetItemHeight(short Height);
+	}
+
+	/// <summary>
+	/// The coclass interface: new TreeView() creates a TreeViewClass.
+	/// </summary>
+	[ComImport]
+	[Guid("C0DE1850-6324-49D8-BA16-E915D518BB34")]
+	[CoClass(typeof(TreeViewClass))]
+	public interface TreeView : _DTreeView, _DTreeViewEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// TreeView declares no events, so this interface is empty.
+	/// </summary>
+	[ComVisible(false)]
+	public interface _DTreeViewEvents_Event
+	{
+	}
+
 	[Guid("C0DE1850-50B5-4BFA-99C9-42ED8194BF28")]
 	public enum TreeViewLabelEdit
 	{
@@ -122,6 +187,41 @@ namespace XtremeSuiteControls
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+	}
+
+	[Guid("C0DE1850-FC65-4E3D-9B3D-675FC5C27E39")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface _DTrayIcon
+	{
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void ShowBalloonTip(int Timeout, [MarshalAs(UnmanagedType.BStr)] string TipTitle, [MarshalAs(UnmanagedType.BStr)] string TipText, int TipIcon);
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void MinimizeToTray([ComAliasName("stdole.OLE_HANDLE")] int hWnd);
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void MaximizeFromTray([ComAliasName("stdole.OLE_HANDLE")] int hWnd);
+
+		[DispId(-552)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void AboutBox();
+	}
+
+	[ComImport]
+	[Guid("C0DE1850-FC65-4E3D-9B3D-675FC5C27E39")]
+	[CoClass(typeof(TrayIconClass))]
+	public interface TrayIcon : _DTrayIcon, _DTrayIconEvents_Event
+	{
+	}
+
+	[ComVisible(false)]
+	public interface _DTrayIconEvents_Event
+	{
 	}
 
 	[ComImport]
@@ -197,6 +297,77 @@ namespace XtremeSuiteControls
 		[DispId(-552)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void AboutBox();
+	}
+
+	[Guid("C0DE1850-C125-4CCC-A9D0-DE0902EDD2CF")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface _DTaskDialog
+	{
+		[DispId(33)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int ShowDialog();
+
+		[DispId(34)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void AddButton([MarshalAs(UnmanagedType.BStr)] string Text, int Id);
+
+		[DispId(35)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void AddRadioButton([MarshalAs(UnmanagedType.BStr)] string Text, int Id);
+
+		[DispId(36)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void Reset();
+
+		[DispId(37)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void EnableRadioButton(int Id, bool Enable);
+
+		[DispId(38)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void EnableButton(int Id, bool Enable);
+
+		[DispId(39)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void ClickButton(int Id);
+
+		[DispId(40)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void ClickRadioButton(int Id);
+
+		[DispId(41)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void SetProgressBarRange(int Min, int Max);
+
+		[DispId(42)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void StartProgressBarMarquee(bool StartMarquee, int MilliSeconds);
+
+		[DispId(43)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void AddInputBox();
+
+		[DispId(49)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		bool CreateFromXML([MarshalAs(UnmanagedType.BStr)] string XMLString, [MarshalAs(UnmanagedType.BStr)] string Section, [MarshalAs(UnmanagedType.Struct), In][Optional] object Parameters);
+
+		[DispId(-552)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void AboutBox();
+	}
+
+	[ComImport]
+	[Guid("C0DE1850-C125-4CCC-A9D0-DE0902EDD2CF")]
+	[CoClass(typeof(TaskDialogClass))]
+	public interface TaskDialog : _DTaskDialog, _DTaskDialogEvents_Event
+	{
+	}
+
+	[ComVisible(false)]
+	public interface _DTaskDialogEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -292,6 +463,59 @@ namespace XtremeSuiteControls
 		public virtual extern void AboutBox();
 	}
 
+	[Guid("C0DE1850-2CC7-4601-B1D8-3B82C30587B3")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface _DTagCloud
+	{
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(11)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		TagCloudTag Add(int Score, [MarshalAs(UnmanagedType.BStr)] string Text);
+
+		[DispId(12)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void RemoveSelectedTag();
+
+		[DispId(13)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void RemoveAll();
+
+		[DispId(14)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void RecalcLayout();
+
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(15)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		TagCloudTag HitTest([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+		[DispId(16)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void RestoreDefaults();
+
+		[DispId(19)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void EditSelectedTag(int Score, [MarshalAs(UnmanagedType.BStr)] string Text);
+
+		[DispId(-552)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void AboutBox();
+	}
+
+	[ComImport]
+	[Guid("C0DE1850-2CC7-4601-B1D8-3B82C30587B3")]
+	[CoClass(typeof(TagCloudClass))]
+	public interface TagCloud : _DTagCloud, _DTagCloudEvents_Event
+	{
+	}
+
+	[ComVisible(false)]
+	public interface _DTagCloudEvents_Event
+	{
+	}
+
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("C0DE1850-5D54-417D-A6B5-9D2832EA1049")]
@@ -347,6 +571,35 @@ namespace XtremeSuiteControls
 		public virtual extern global::System.Collections.IEnumerator GetEnumerator();
 	}
 
+	[ComImport]
+	[Guid("C0DE1850-1697-4D67-B61A-0C23E6F8A0EE")]
+	[CoClass(typeof(TagCloudsStylesClass))]
+	public interface TagCloudsStyles : ITagCloudsStyles
+	{
+	}
+
+	/// <summary>
+	/// A tag as TagCloudClass.Add and HitTest return it; nothing here calls its members.
+	/// </summary>
+	[Guid("C0DE1850-12D0-4255-8040-A7C91F2412C6")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface TagCloudTag
+	{
+	}
+
+	/// <summary>
+	/// A style as TagCloudsStylesClass hands it over; nothing here calls its members.
+	/// </summary>
+	[Guid("C0DE1850-B0F1-49A1-8FD9-F1358FAF84B5")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface TagCloudStyle
+	{
+	}
+
 	/// <summary>
 	/// These are bit values; NoProgress is 0, so combining it with another flag by OR just yields
 	/// that other flag.
@@ -391,6 +644,45 @@ namespace XtremeSuiteControls
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+	}
+
+	[Guid("C0DE1850-70A9-45A0-BC0B-18FCE2A20456")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface _DTaskbarManager
+	{
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		bool SetOverlayIcon([MarshalAs(UnmanagedType.Interface)] ImageManagerIcon Icon, [MarshalAs(UnmanagedType.BStr)] string Description);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void SetProgressBarRange(int RangeMin, int RangeMax);
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void SetProgressBarPosition(int ProgressPos);
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void SetProgressBarState(TaskbarProgressFlag Flags);
+
+		[DispId(-552)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void AboutBox();
+	}
+
+	[ComImport]
+	[Guid("C0DE1850-70A9-45A0-BC0B-18FCE2A20456")]
+	[CoClass(typeof(TaskbarManagerClass))]
+	public interface TaskbarManager : _DTaskbarManager, _DTaskbarManagerEvents_Event
+	{
+	}
+
+	[ComVisible(false)]
+	public interface _DTaskbarManagerEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -460,6 +752,13 @@ namespace XtremeSuiteControls
 	}
 
 	[ComImport]
+	[Guid("C0DE1850-BFB7-4925-9BB5-D3A0DDA469AF")]
+	[CoClass(typeof(ToolTipContextClass))]
+	public interface ToolTipContext : IToolTipContext
+	{
+	}
+
+	[ComImport]
 	[Guid("C0DE1850-BDD4-4257-8CF4-A2AB1674C51E")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class TabPaintManagerClass : ITabPaintManager, TabPaintManager
@@ -475,5 +774,12 @@ namespace XtremeSuiteControls
 		[DispId(20)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void SetIconSize(int cx, int cy);
+	}
+
+	[ComImport]
+	[Guid("C0DE1850-9CE6-4D40-B6C5-3B9425FBB55A")]
+	[CoClass(typeof(TabPaintManagerClass))]
+	public interface TabPaintManager : ITabPaintManager
+	{
 	}
 }

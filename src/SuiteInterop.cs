@@ -331,6 +331,25 @@ namespace XtremeSuiteControls
     }
 
     /// <summary>
+    /// Coclass interface with the GUID of _DCommonDialog, so new CommonDialog() creates a
+    /// CommonDialogClass.
+    /// </summary>
+    [ComImport]
+    [Guid("C0DE1850-D274-417F-9252-4A5836D0A0C9")]
+    [CoClass(typeof(CommonDialogClass))]
+    public interface CommonDialog : _DCommonDialog, _DCommonDialogEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// No CommonDialog events are declared, so this interface is empty.
+    /// </summary>
+    [ComVisible(false)]
+    public interface _DCommonDialogEvents_Event
+    {
+    }
+
+    /// <summary>
     /// Marked FLicensed in the type library, so creating this control goes through COM licensing
     /// rather than a plain instantiation.
     /// </summary>
@@ -345,6 +364,19 @@ namespace XtremeSuiteControls
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DDateTimePickerEvents_ChangeEventHandler Change;
+        public virtual extern event _DDateTimePickerEvents_CloseUpEventHandler CloseUp;
+        public virtual extern event _DDateTimePickerEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DDateTimePickerEvents_DropDownEventHandler DropDown;
+        public virtual extern event _DDateTimePickerEvents_ReCreatedEventHandler ReCreated;
+    }
+
+    [ComImport]
+    [Guid("C0DE1850-D0DC-4E43-8B92-55946D1A8DFE")]
+    [CoClass(typeof(DateTimePickerClass))]
+    public interface DateTimePicker : _DDateTimePicker, _DDateTimePickerEvents_Event
+    {
     }
 
     [ComImport]
@@ -370,6 +402,30 @@ namespace XtremeSuiteControls
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(62)]
         public virtual extern void OLEDrag();
+
+        public virtual extern event _DFlatEditEvents_ChangeEventHandler Change;
+        public virtual extern event _DFlatEditEvents_ClickEventHandler Click;
+        public virtual extern event _DFlatEditEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DFlatEditEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DFlatEditEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DFlatEditEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DFlatEditEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DFlatEditEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DFlatEditEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DFlatEditEvents_OLEDragOverEventHandler OLEDragOver;
+        public virtual extern event _DFlatEditEvents_OLEDragDropEventHandler OLEDragDrop;
+        public virtual extern event _DFlatEditEvents_OLEStartDragEventHandler OLEStartDrag;
+        public virtual extern event _DFlatEditEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        public virtual extern event _DFlatEditEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        public virtual extern event _DFlatEditEvents_OLESetDataEventHandler OLESetData;
+        public virtual extern event _DFlatEditEvents_ReCreatedEventHandler ReCreated;
+    }
+
+    [ComImport]
+    [Guid("C0DE1850-31B8-4F06-99A6-17A150A6FBE2")]
+    [CoClass(typeof(FlatEditClass))]
+    public interface FlatEdit : _DFlatEdit, _DFlatEditEvents_Event
+    {
     }
 
     [Guid("C0DE1850-9796-4F31-8ECF-208741CB4E49")]
@@ -393,6 +449,15 @@ namespace XtremeSuiteControls
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DFormExtenderEvents_ReCreatedEventHandler ReCreated;
+    }
+
+    [ComImport]
+    [Guid("C0DE1850-771D-4652-8C75-7BE414CEA1E3")]
+    [CoClass(typeof(FormExtenderClass))]
+    public interface FormExtender : _DFormExtender, _DFormExtenderEvents_Event
+    {
     }
 
     /// <summary>
@@ -426,6 +491,13 @@ namespace XtremeSuiteControls
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(14)]
         public virtual extern void SetBlendingOptions([MarshalAs(UnmanagedType.Struct)] object factors, [MarshalAs(UnmanagedType.Struct)] object positions);
+    }
+
+    [ComImport]
+    [Guid("C0DE1850-87E4-460A-8491-32BD8DE3269C")]
+    [CoClass(typeof(FrameShadowClass))]
+    public interface FrameShadow : IFrameShadow
+    {
     }
 
     [ComImport]
@@ -496,6 +568,13 @@ namespace XtremeSuiteControls
     }
 
     [ComImport]
+    [Guid("C0DE1850-9BF8-4337-959A-4629C9286C7A")]
+    [CoClass(typeof(FrameShadowManagerClass))]
+    public interface FrameShadowManager : IFrameShadowManager
+    {
+    }
+
+    [ComImport]
     [Guid("C0DE1850-B4D6-492D-931A-9A39D207DE99")]
     [ClassInterface(ClassInterfaceType.None)]
     public class FrameShadowsClass : IFrameShadows, FrameShadows, IEnumerable
@@ -511,6 +590,13 @@ namespace XtremeSuiteControls
         public virtual extern IEnumerator GetEnumerator();
     }
 
+    [ComImport]
+    [Guid("C0DE1850-F2DA-4617-AD07-FE7F08C16C0B")]
+    [CoClass(typeof(FrameShadowsClass))]
+    public interface FrameShadows : IFrameShadows
+    {
+    }
+
     [ComSourceInterfaces("XtremeSuiteControls._DGroupBoxEvents\0\0")]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
@@ -521,6 +607,21 @@ namespace XtremeSuiteControls
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DGroupBoxEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DGroupBoxEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DGroupBoxEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DGroupBoxEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DGroupBoxEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DGroupBoxEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DGroupBoxEvents_ReCreatedEventHandler ReCreated;
+    }
+
+    [ComImport]
+    [Guid("C0DE1850-A1F7-4397-8CE5-B61747D56B8E")]
+    [CoClass(typeof(GroupBoxClass))]
+    public interface GroupBox : _DGroupBox, _DGroupBoxEvents_Event
+    {
     }
     
     [ComImport]
@@ -546,5 +647,14 @@ namespace XtremeSuiteControls
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DHexEditEvents_ReCreatedEventHandler ReCreated;
+    }
+
+    [ComImport]
+    [Guid("C0DE1850-7F70-434B-9679-BEAB0B8EC24A")]
+    [CoClass(typeof(HexEditClass))]
+    public interface HexEdit : _DHexEdit, _DHexEditEvents_Event
+    {
     }
 }

@@ -329,6 +329,40 @@ namespace XtremeSuiteControls
   }
 
   /// <summary>
+  /// The icons collection as IImageManagerIcons.AddIcons takes it; the control hands these objects
+  /// in, so no class is declared for it.
+  /// </summary>
+  [Guid("C0DE1850-CD87-48F0-AD57-63682A2F3FCC")]
+  [ComImport]
+  public interface ImageManagerIcons : IImageManagerIcons
+  {
+  }
+
+  /// <summary>
+  /// An icon as IImageManagerIcons.GetImage returns it and TaskbarManagerClass.SetOverlayIcon takes
+  /// it; nothing here calls its members.
+  /// </summary>
+  [Guid("C0DE1850-A786-44D9-A05D-EED14A865B47")]
+  [TypeLibType(4096)]
+  [InterfaceType(2)]
+  [ComImport]
+  public interface ImageManagerIcon
+  {
+  }
+
+  /// <summary>
+  /// The property exchange object of ISuiteControlsGlobalSettings.CreatePropExchange and
+  /// IImageManagerIcons.DoPropExchange; nothing here calls its members.
+  /// </summary>
+  [Guid("C0DE1850-24F2-4993-9E9B-815224C001FD")]
+  [TypeLibType(4096)]
+  [InterfaceType(2)]
+  [ComImport]
+  public interface PropExchange
+  {
+  }
+
+  /// <summary>
   /// 4112 adds the hidden flag (0x10) to the dispatchable flag (0x1000), so type-library browsers
   /// do not list this interface.
   /// </summary>
