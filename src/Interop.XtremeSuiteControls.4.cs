@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -6,6 +7,59 @@ using System.Security.Permissions;
 
 namespace XtremeSuiteControls
 {
+	#region EventSinks Class
+
+	/// <summary>
+	/// The bookkeeping the event providers share: the first add finds the control's connection
+	/// point for the events interface, each sink helper is advised there with its cookie kept, and
+	/// remove and Dispose unadvise them.
+	/// </summary>
+	internal sealed class EventSinks<TSink> : IDisposable where TSink : class
+	{
+		private readonly IConnectionPointContainer control;
+		private readonly Guid events;
+		private readonly List<KeyValuePair<TSink, int>> advised = new List<KeyValuePair<TSink, int>>();
+		private IConnectionPoint point;
+
+		public EventSinks(IConnectionPointContainer control, Guid events)
+		{
+			this.control = control;
+			this.events = events;
+		}
+
+		public void Add(TSink sink)
+		{
+			if (point == null)
+			{
+				Guid iid = events;
+				control.FindConnectionPoint(ref iid, out point);
+			}
+			point.Advise(sink, out int cookie);
+			advised.Add(new KeyValuePair<TSink, int>(sink, cookie));
+		}
+
+		/// <summary>
+		/// Unadvises the sink whose handler is value; a handler that was never added is passed over.
+		/// </summary>
+		public void Remove(Func<TSink, Delegate> handler, Delegate value)
+		{
+			int i = advised.FindIndex(a => value != null && handler(a.Key) == value);
+			if (i < 0)
+				return;
+			point.Unadvise(advised[i].Value);
+			advised.RemoveAt(i);
+		}
+
+		public void Dispose()
+		{
+			foreach (KeyValuePair<TSink, int> a in advised)
+				point.Unadvise(a.Value);
+			advised.Clear();
+		}
+	}
+
+	#endregion
+
 	#region _DCommonDialog Interface
 
 	/// <InterfaceGuid>{C0DE1850-D274-417F-9252-4A5836D0A0C9}</InterfaceGuid>
@@ -131,6 +185,7 @@ namespace XtremeSuiteControls
 	/// The events DateTimePickerClass exposes to managed handlers, one per delegate.
 	/// </summary>
 	[ComVisible(false)]
+	[ComEventInterface(typeof(_DDateTimePickerEvents), typeof(_DDateTimePickerEvents_EventProvider))]
 	public interface _DDateTimePickerEvents_Event
 	{
 		event _DDateTimePickerEvents_ChangeEventHandler Change;
@@ -138,6 +193,73 @@ namespace XtremeSuiteControls
 		event _DDateTimePickerEvents_DblClickEventHandler DblClick;
 		event _DDateTimePickerEvents_DropDownEventHandler DropDown;
 		event _DDateTimePickerEvents_ReCreatedEventHandler ReCreated;
+	}
+
+	/// <summary>
+	/// The sink a provider advises on the control: each method calls the handler its field holds,
+	/// and what a handler writes to a ref argument goes back to the control.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _DDateTimePickerEvents_SinkHelper : _DDateTimePickerEvents
+	{
+		internal _DDateTimePickerEvents_CloseUpEventHandler m_CloseUpDelegate;
+		internal _DDateTimePickerEvents_ChangeEventHandler m_ChangeDelegate;
+		internal _DDateTimePickerEvents_DropDownEventHandler m_DropDownDelegate;
+		internal _DDateTimePickerEvents_DblClickEventHandler m_DblClickDelegate;
+		internal _DDateTimePickerEvents_ReCreatedEventHandler m_ReCreatedDelegate;
+
+		public void CloseUp() => m_CloseUpDelegate?.Invoke();
+		public void Change() => m_ChangeDelegate?.Invoke();
+		public void DropDown() => m_DropDownDelegate?.Invoke();
+		public void DblClick() => m_DblClickDelegate?.Invoke();
+		public void ReCreated() => m_ReCreatedDelegate?.Invoke();
+	}
+
+	/// <summary>
+	/// The provider that [ComEventInterface] names: the runtime creates it over the control when a
+	/// handler is first added to one of the control's events; each add advises a sink helper that
+	/// holds the handler, and each remove unadvises it.
+	/// </summary>
+	internal sealed class _DDateTimePickerEvents_EventProvider : _DDateTimePickerEvents_Event, IDisposable
+	{
+		private readonly EventSinks<_DDateTimePickerEvents_SinkHelper> sinks;
+
+		public _DDateTimePickerEvents_EventProvider(object control)
+		{
+			sinks = new EventSinks<_DDateTimePickerEvents_SinkHelper>((IConnectionPointContainer)control, typeof(_DDateTimePickerEvents).GUID);
+		}
+
+		public event _DDateTimePickerEvents_CloseUpEventHandler CloseUp
+		{
+			add { sinks.Add(new _DDateTimePickerEvents_SinkHelper { m_CloseUpDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_CloseUpDelegate, value); }
+		}
+
+		public event _DDateTimePickerEvents_ChangeEventHandler Change
+		{
+			add { sinks.Add(new _DDateTimePickerEvents_SinkHelper { m_ChangeDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_ChangeDelegate, value); }
+		}
+
+		public event _DDateTimePickerEvents_DropDownEventHandler DropDown
+		{
+			add { sinks.Add(new _DDateTimePickerEvents_SinkHelper { m_DropDownDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_DropDownDelegate, value); }
+		}
+
+		public event _DDateTimePickerEvents_DblClickEventHandler DblClick
+		{
+			add { sinks.Add(new _DDateTimePickerEvents_SinkHelper { m_DblClickDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_DblClickDelegate, value); }
+		}
+
+		public event _DDateTimePickerEvents_ReCreatedEventHandler ReCreated
+		{
+			add { sinks.Add(new _DDateTimePickerEvents_SinkHelper { m_ReCreatedDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_ReCreatedDelegate, value); }
+		}
+
+		public void Dispose() => sinks.Dispose();
 	}
 	#endregion
 
@@ -309,6 +431,7 @@ namespace XtremeSuiteControls
     public delegate void _DFlatEditEvents_ReCreatedEventHandler();
 
 	[ComVisible(false)]
+	[ComEventInterface(typeof(_DFlatEditEvents), typeof(_DFlatEditEvents_EventProvider))]
 	public interface _DFlatEditEvents_Event
 	{
 		event _DFlatEditEvents_ChangeEventHandler Change;
@@ -327,6 +450,152 @@ namespace XtremeSuiteControls
 		event _DFlatEditEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
 		event _DFlatEditEvents_OLESetDataEventHandler OLESetData;
 		event _DFlatEditEvents_ReCreatedEventHandler ReCreated;
+	}
+
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _DFlatEditEvents_SinkHelper : _DFlatEditEvents
+	{
+		internal _DFlatEditEvents_ChangeEventHandler m_ChangeDelegate;
+		internal _DFlatEditEvents_ClickEventHandler m_ClickDelegate;
+		internal _DFlatEditEvents_DblClickEventHandler m_DblClickDelegate;
+		internal _DFlatEditEvents_MouseDownEventHandler m_MouseDownDelegate;
+		internal _DFlatEditEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+		internal _DFlatEditEvents_MouseUpEventHandler m_MouseUpDelegate;
+		internal _DFlatEditEvents_KeyDownEventHandler m_KeyDownDelegate;
+		internal _DFlatEditEvents_KeyPressEventHandler m_KeyPressDelegate;
+		internal _DFlatEditEvents_KeyUpEventHandler m_KeyUpDelegate;
+		internal _DFlatEditEvents_OLEDragOverEventHandler m_OLEDragOverDelegate;
+		internal _DFlatEditEvents_OLEDragDropEventHandler m_OLEDragDropDelegate;
+		internal _DFlatEditEvents_OLEStartDragEventHandler m_OLEStartDragDelegate;
+		internal _DFlatEditEvents_OLECompleteDragEventHandler m_OLECompleteDragDelegate;
+		internal _DFlatEditEvents_OLEGiveFeedbackEventHandler m_OLEGiveFeedbackDelegate;
+		internal _DFlatEditEvents_OLESetDataEventHandler m_OLESetDataDelegate;
+		internal _DFlatEditEvents_ReCreatedEventHandler m_ReCreatedDelegate;
+
+		public void Change() => m_ChangeDelegate?.Invoke();
+		public void Click() => m_ClickDelegate?.Invoke();
+		public void DblClick() => m_DblClickDelegate?.Invoke();
+		public void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y) => m_MouseDownDelegate?.Invoke(Button, Shift, x, y);
+		public void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y) => m_MouseMoveDelegate?.Invoke(Button, Shift, x, y);
+		public void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y) => m_MouseUpDelegate?.Invoke(Button, Shift, x, y);
+		public void KeyDown(ref short KeyCode, short Shift) => m_KeyDownDelegate?.Invoke(ref KeyCode, Shift);
+		public void KeyPress(ref short KeyAscii) => m_KeyPressDelegate?.Invoke(ref KeyAscii);
+		public void KeyUp(ref short KeyCode, short Shift) => m_KeyUpDelegate?.Invoke(ref KeyCode, Shift);
+		public void OLEDragOver([MarshalAs(UnmanagedType.Interface)] DataObject Data, ref int Effect, short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y, short state) => m_OLEDragOverDelegate?.Invoke(Data, ref Effect, Button, Shift, x, y, state);
+		public void OLEDragDrop([MarshalAs(UnmanagedType.Interface)] DataObject Data, ref int Effect, short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y) => m_OLEDragDropDelegate?.Invoke(Data, ref Effect, Button, Shift, x, y);
+		public void OLEStartDrag([MarshalAs(UnmanagedType.Interface)] ref DataObject Data, ref int AllowedEffects) => m_OLEStartDragDelegate?.Invoke(ref Data, ref AllowedEffects);
+		public void OLECompleteDrag(ref int Effect) => m_OLECompleteDragDelegate?.Invoke(ref Effect);
+		public void OLEGiveFeedback(ref int Effect, ref bool DefaultCursors) => m_OLEGiveFeedbackDelegate?.Invoke(ref Effect, ref DefaultCursors);
+		public void OLESetData([MarshalAs(UnmanagedType.Interface)] DataObject Data, ref short DataFormat) => m_OLESetDataDelegate?.Invoke(Data, ref DataFormat);
+		public void ReCreated() => m_ReCreatedDelegate?.Invoke();
+	}
+
+	internal sealed class _DFlatEditEvents_EventProvider : _DFlatEditEvents_Event, IDisposable
+	{
+		private readonly EventSinks<_DFlatEditEvents_SinkHelper> sinks;
+
+		public _DFlatEditEvents_EventProvider(object control)
+		{
+			sinks = new EventSinks<_DFlatEditEvents_SinkHelper>((IConnectionPointContainer)control, typeof(_DFlatEditEvents).GUID);
+		}
+
+		public event _DFlatEditEvents_ChangeEventHandler Change
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_ChangeDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_ChangeDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_ClickEventHandler Click
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_ClickDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_ClickDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_DblClickEventHandler DblClick
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_DblClickDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_DblClickDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_MouseDownEventHandler MouseDown
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_MouseDownDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_MouseDownDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_MouseMoveEventHandler MouseMove
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_MouseMoveDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_MouseMoveDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_MouseUpEventHandler MouseUp
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_MouseUpDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_MouseUpDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_KeyDownEventHandler KeyDown
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_KeyDownDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_KeyDownDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_KeyPressEventHandler KeyPress
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_KeyPressDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_KeyPressDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_KeyUpEventHandler KeyUp
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_KeyUpDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_KeyUpDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_OLEDragOverEventHandler OLEDragOver
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_OLEDragOverDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_OLEDragOverDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_OLEDragDropEventHandler OLEDragDrop
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_OLEDragDropDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_OLEDragDropDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_OLEStartDragEventHandler OLEStartDrag
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_OLEStartDragDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_OLEStartDragDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_OLECompleteDragEventHandler OLECompleteDrag
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_OLECompleteDragDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_OLECompleteDragDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_OLEGiveFeedbackDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_OLEGiveFeedbackDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_OLESetDataEventHandler OLESetData
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_OLESetDataDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_OLESetDataDelegate, value); }
+		}
+
+		public event _DFlatEditEvents_ReCreatedEventHandler ReCreated
+		{
+			add { sinks.Add(new _DFlatEditEvents_SinkHelper { m_ReCreatedDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_ReCreatedDelegate, value); }
+		}
+
+		public void Dispose() => sinks.Dispose();
 	}
 	#endregion
 
@@ -385,9 +654,36 @@ namespace XtremeSuiteControls
     public delegate void _DFormExtenderEvents_ReCreatedEventHandler();
 
 	[ComVisible(false)]
+	[ComEventInterface(typeof(_DFormExtenderEvents), typeof(_DFormExtenderEvents_EventProvider))]
 	public interface _DFormExtenderEvents_Event
 	{
 		event _DFormExtenderEvents_ReCreatedEventHandler ReCreated;
+	}
+
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _DFormExtenderEvents_SinkHelper : _DFormExtenderEvents
+	{
+		internal _DFormExtenderEvents_ReCreatedEventHandler m_ReCreatedDelegate;
+
+		public void ReCreated() => m_ReCreatedDelegate?.Invoke();
+	}
+
+	internal sealed class _DFormExtenderEvents_EventProvider : _DFormExtenderEvents_Event, IDisposable
+	{
+		private readonly EventSinks<_DFormExtenderEvents_SinkHelper> sinks;
+
+		public _DFormExtenderEvents_EventProvider(object control)
+		{
+			sinks = new EventSinks<_DFormExtenderEvents_SinkHelper>((IConnectionPointContainer)control, typeof(_DFormExtenderEvents).GUID);
+		}
+
+		public event _DFormExtenderEvents_ReCreatedEventHandler ReCreated
+		{
+			add { sinks.Add(new _DFormExtenderEvents_SinkHelper { m_ReCreatedDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_ReCreatedDelegate, value); }
+		}
+
+		public void Dispose() => sinks.Dispose();
 	}
 	#endregion
 
@@ -462,6 +758,7 @@ namespace XtremeSuiteControls
     public delegate void _DGroupBoxEvents_ReCreatedEventHandler();
 
 	[ComVisible(false)]
+	[ComEventInterface(typeof(_DGroupBoxEvents), typeof(_DGroupBoxEvents_EventProvider))]
 	public interface _DGroupBoxEvents_Event
 	{
 		event _DGroupBoxEvents_MouseDownEventHandler MouseDown;
@@ -471,6 +768,80 @@ namespace XtremeSuiteControls
 		event _DGroupBoxEvents_KeyPressEventHandler KeyPress;
 		event _DGroupBoxEvents_KeyUpEventHandler KeyUp;
 		event _DGroupBoxEvents_ReCreatedEventHandler ReCreated;
+	}
+
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _DGroupBoxEvents_SinkHelper : _DGroupBoxEvents
+	{
+		internal _DGroupBoxEvents_MouseDownEventHandler m_MouseDownDelegate;
+		internal _DGroupBoxEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+		internal _DGroupBoxEvents_MouseUpEventHandler m_MouseUpDelegate;
+		internal _DGroupBoxEvents_KeyDownEventHandler m_KeyDownDelegate;
+		internal _DGroupBoxEvents_KeyPressEventHandler m_KeyPressDelegate;
+		internal _DGroupBoxEvents_KeyUpEventHandler m_KeyUpDelegate;
+		internal _DGroupBoxEvents_ReCreatedEventHandler m_ReCreatedDelegate;
+
+		public void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y) => m_MouseDownDelegate?.Invoke(Button, Shift, x, y);
+		public void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y) => m_MouseMoveDelegate?.Invoke(Button, Shift, x, y);
+		public void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y) => m_MouseUpDelegate?.Invoke(Button, Shift, x, y);
+		public void KeyDown(ref short KeyCode, short Shift) => m_KeyDownDelegate?.Invoke(ref KeyCode, Shift);
+		public void KeyPress(ref short KeyAscii) => m_KeyPressDelegate?.Invoke(ref KeyAscii);
+		public void KeyUp(ref short KeyCode, short Shift) => m_KeyUpDelegate?.Invoke(ref KeyCode, Shift);
+		public void ReCreated() => m_ReCreatedDelegate?.Invoke();
+	}
+
+	internal sealed class _DGroupBoxEvents_EventProvider : _DGroupBoxEvents_Event, IDisposable
+	{
+		private readonly EventSinks<_DGroupBoxEvents_SinkHelper> sinks;
+
+		public _DGroupBoxEvents_EventProvider(object control)
+		{
+			sinks = new EventSinks<_DGroupBoxEvents_SinkHelper>((IConnectionPointContainer)control, typeof(_DGroupBoxEvents).GUID);
+		}
+
+		public event _DGroupBoxEvents_MouseDownEventHandler MouseDown
+		{
+			add { sinks.Add(new _DGroupBoxEvents_SinkHelper { m_MouseDownDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_MouseDownDelegate, value); }
+		}
+
+		public event _DGroupBoxEvents_MouseMoveEventHandler MouseMove
+		{
+			add { sinks.Add(new _DGroupBoxEvents_SinkHelper { m_MouseMoveDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_MouseMoveDelegate, value); }
+		}
+
+		public event _DGroupBoxEvents_MouseUpEventHandler MouseUp
+		{
+			add { sinks.Add(new _DGroupBoxEvents_SinkHelper { m_MouseUpDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_MouseUpDelegate, value); }
+		}
+
+		public event _DGroupBoxEvents_KeyDownEventHandler KeyDown
+		{
+			add { sinks.Add(new _DGroupBoxEvents_SinkHelper { m_KeyDownDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_KeyDownDelegate, value); }
+		}
+
+		public event _DGroupBoxEvents_KeyPressEventHandler KeyPress
+		{
+			add { sinks.Add(new _DGroupBoxEvents_SinkHelper { m_KeyPressDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_KeyPressDelegate, value); }
+		}
+
+		public event _DGroupBoxEvents_KeyUpEventHandler KeyUp
+		{
+			add { sinks.Add(new _DGroupBoxEvents_SinkHelper { m_KeyUpDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_KeyUpDelegate, value); }
+		}
+
+		public event _DGroupBoxEvents_ReCreatedEventHandler ReCreated
+		{
+			add { sinks.Add(new _DGroupBoxEvents_SinkHelper { m_ReCreatedDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_ReCreatedDelegate, value); }
+		}
+
+		public void Dispose() => sinks.Dispose();
 	}
 	#endregion
 
@@ -523,9 +894,36 @@ namespace XtremeSuiteControls
     public delegate void _DHexEditEvents_ReCreatedEventHandler();
 
 	[ComVisible(false)]
+	[ComEventInterface(typeof(_DHexEditEvents), typeof(_DHexEditEvents_EventProvider))]
 	public interface _DHexEditEvents_Event
 	{
 		event _DHexEditEvents_ReCreatedEventHandler ReCreated;
+	}
+
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _DHexEditEvents_SinkHelper : _DHexEditEvents
+	{
+		internal _DHexEditEvents_ReCreatedEventHandler m_ReCreatedDelegate;
+
+		public void ReCreated() => m_ReCreatedDelegate?.Invoke();
+	}
+
+	internal sealed class _DHexEditEvents_EventProvider : _DHexEditEvents_Event, IDisposable
+	{
+		private readonly EventSinks<_DHexEditEvents_SinkHelper> sinks;
+
+		public _DHexEditEvents_EventProvider(object control)
+		{
+			sinks = new EventSinks<_DHexEditEvents_SinkHelper>((IConnectionPointContainer)control, typeof(_DHexEditEvents).GUID);
+		}
+
+		public event _DHexEditEvents_ReCreatedEventHandler ReCreated
+		{
+			add { sinks.Add(new _DHexEditEvents_SinkHelper { m_ReCreatedDelegate = value }); }
+			remove { sinks.Remove(sink => sink.m_ReCreatedDelegate, value); }
+		}
+
+		public void Dispose() => sinks.Dispose();
 	}
 	#endregion
 
