@@ -394,7 +394,7 @@ namespace XtremeSuiteControls {
     public interface _DCheckBoxEvents {
         
         /// <summary>
-        /// Click, DblClick and the key and mouse events use the stock event IDs -600 to -607.
+        /// Click and the key and mouse events use the stock event IDs -600 and -602 to -607.
         /// OLEDragOver (300), OLEDragDrop (301) and ReCreated (10001000) are ids specific to this
         /// control.
         /// </summary>

@@ -256,7 +256,7 @@ namespace XtremeSuiteControls
   }
 
   /// <summary>
-  /// Members are declared out of DispId order, with 8 before 4 and 14 after 13. This is harmless
+  /// Members are declared out of DispId order, with 8 before 4 and 14 before 13. This is harmless
   /// for a dispatch interface because calls are bound by DispId, not by position.
   /// </summary>
   [Guid("C0DE1850-CD87-48F0-AD57-63682A2F3FCC")]
