@@ -9,13 +9,13 @@ using System.Collections;
 namespace XtremeSuiteControls
 {
   /// <summary>
-  /// Dispatch-only collection interface. InterfaceType(2) binds every call through IDispatch by
-  /// DispId, and TypeLibType(4096) marks it dispatchable. Member order therefore does not matter,
+  /// Dispatch-only collection interface. InterfaceIsIDispatch binds every call through IDispatch
+  /// by DispId, and FDispatchable marks it dispatchable. Member order therefore does not matter,
   /// but each DispId must match the type library.
   /// </summary>
   [Guid("C0DE1850-F2DA-4617-AD07-FE7F08C16C0B")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface IFrameShadows : IEnumerable
   {
@@ -24,15 +24,15 @@ namespace XtremeSuiteControls
     /// is what lets foreach walk the collection.
     /// </summary>
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
     new IEnumerator GetEnumerator();
   }
 
   [Guid("C0DE1850-87E4-460A-8491-32BD8DE3269C")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface IFrameShadow
   {
@@ -67,8 +67,8 @@ namespace XtremeSuiteControls
   }
 
   [Guid("C0DE1850-9BF8-4337-959A-4629C9286C7A")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface IFrameShadowManager
   {
@@ -153,8 +153,8 @@ namespace XtremeSuiteControls
   }
 
   [Guid("C0DE1850-F9CE-44F1-8991-0F6B7C19336B")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface IResourceImageList
   {
@@ -182,8 +182,8 @@ namespace XtremeSuiteControls
   }
 
   [Guid("C0DE1850-BFB7-4925-9BB5-D3A0DDA469AF")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface IToolTipContext
   {
@@ -206,8 +206,8 @@ namespace XtremeSuiteControls
   }
 
   [Guid("C0DE1850-B4E9-45C7-AAF6-EF340E785590")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface ITabManagerMargin
   {
@@ -217,8 +217,8 @@ namespace XtremeSuiteControls
   }
 
   [Guid("C0DE1850-9479-48D5-A14D-077A9FD5D276")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface ITabControlItem
   {
@@ -240,8 +240,8 @@ namespace XtremeSuiteControls
   }
 
   [Guid("C0DE1850-9CE6-4D40-B6C5-3B9425FBB55A")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface ITabPaintManager
   {
@@ -260,8 +260,8 @@ namespace XtremeSuiteControls
   /// for a dispatch interface because calls are bound by DispId, not by position.
   /// </summary>
   [Guid("C0DE1850-CD87-48F0-AD57-63682A2F3FCC")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface IImageManagerIcons : IEnumerable
   {
@@ -318,7 +318,7 @@ namespace XtremeSuiteControls
     /// Same enumerator marshaling and DISPID_NEWENUM binding as in IFrameShadows.
     /// </summary>
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
     new IEnumerator GetEnumerator();
@@ -343,8 +343,8 @@ namespace XtremeSuiteControls
   /// it; nothing here calls its members.
   /// </summary>
   [Guid("C0DE1850-A786-44D9-A05D-EED14A865B47")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface ImageManagerIcon
   {
@@ -355,20 +355,19 @@ namespace XtremeSuiteControls
   /// IImageManagerIcons.DoPropExchange; nothing here calls its members.
   /// </summary>
   [Guid("C0DE1850-24F2-4993-9E9B-815224C001FD")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface PropExchange
   {
   }
 
   /// <summary>
-  /// 4112 adds the hidden flag (0x10) to the dispatchable flag (0x1000), so type-library browsers
-  /// do not list this interface.
+  /// FHidden beside FDispatchable keeps type-library browsers from listing this interface.
   /// </summary>
   [Guid("C0DE1850-AF44-4604-8BD9-FAC9722A4C93")]
-  [TypeLibType(4112)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface ISuiteControlsGlobalSettings
   {
@@ -382,8 +381,8 @@ namespace XtremeSuiteControls
   }
 
   [Guid("C0DE1850-E2D7-4AE7-ACCF-EC2209058C15")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface IPopupControlItem
   {
@@ -416,8 +415,8 @@ namespace XtremeSuiteControls
   /// Follows the same dispatch-only and enumeration pattern as IFrameShadows.
   /// </summary>
   [Guid("C0DE1850-1697-4D67-B61A-0C23E6F8A0EE")]
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]
   public interface ITagCloudsStyles : IEnumerable
   {
@@ -461,7 +460,7 @@ namespace XtremeSuiteControls
     /// is what makes foreach work here.
     /// </summary>
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
     new IEnumerator GetEnumerator();
