@@ -656,13 +656,13 @@ namespace XtremeSuiteControls {
         object get_ItemData(int Index);
         
         /// <summary>
-        /// p1 is the new VARIANT value for the item at Index. It is marshalled the same way as the
+        /// Data is the new VARIANT value for the item at Index. It is marshalled the same way as the
         /// getter's result.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        void set_ItemData(int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object p1);
+        void set_ItemData(int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Data);
         
         /// <summary>
         /// Exact crosses IDispatch as a VARIANT_BOOL, and String as a BSTR. The match position
@@ -686,7 +686,7 @@ namespace XtremeSuiteControls {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(28)]
-        void set_MarkupList(int Index, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string p1);
+        void set_MarkupList(int Index, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Markup);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-552)]

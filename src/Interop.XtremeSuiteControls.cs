@@ -528,7 +528,7 @@ namespace XtremeSuiteControls
 
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void Add([MarshalAs(UnmanagedType.Interface)] TagCloudStyle __MIDL__ITagCloudsStyles0000);
+		public virtual extern void Add([MarshalAs(UnmanagedType.Interface)] TagCloudStyle Style);
 
 		/// <summary>
 		/// Styles are keyed by Score; ScoreExists can be checked before Remove or GetStyle.
@@ -548,7 +548,7 @@ namespace XtremeSuiteControls
 
 		[DispId(6)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void SetStyle([MarshalAs(UnmanagedType.Interface)] TagCloudStyle __MIDL__ITagCloudsStyles0001);
+		public virtual extern void SetStyle([MarshalAs(UnmanagedType.Interface)] TagCloudStyle Style);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(7)]

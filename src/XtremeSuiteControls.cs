@@ -426,7 +426,7 @@ namespace XtremeSuiteControls
 
     [DispId(2)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void Add([MarshalAs(UnmanagedType.Interface), In] TagCloudStyle __MIDL__ITagCloudsStyles0000);
+    void Add([MarshalAs(UnmanagedType.Interface), In] TagCloudStyle Style);
 
     [DispId(3)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -443,7 +443,7 @@ namespace XtremeSuiteControls
 
     [DispId(6)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void SetStyle([MarshalAs(UnmanagedType.Interface), In] TagCloudStyle __MIDL__ITagCloudsStyles0001);
+    void SetStyle([MarshalAs(UnmanagedType.Interface), In] TagCloudStyle Style);
 
     [DispId(7)]
     [return: MarshalAs(UnmanagedType.VariantBool)]
